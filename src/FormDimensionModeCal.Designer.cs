@@ -16,10 +16,10 @@ namespace PMV_Mini
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.btnDimensionModeCalMinus = new BrbVideoManager.Controls.RoundedButton();
-            this.btnDimensionModeCalPlus = new BrbVideoManager.Controls.RoundedButton();
-            this.btnDimensionModeCallCancel = new BrbVideoManager.Controls.RoundedButton();
-            this.btnDimensionModeCalAccept = new BrbVideoManager.Controls.RoundedButton();
+            this.btnDimensionModeCalMinus = new LanririxVideoManager.Controls.RoundedButton();
+            this.btnDimensionModeCalPlus = new LanririxVideoManager.Controls.RoundedButton();
+            this.btnDimensionModeCallCancel = new LanririxVideoManager.Controls.RoundedButton();
+            this.btnDimensionModeCalAccept = new LanririxVideoManager.Controls.RoundedButton();
             this.SuspendLayout();
             // 
             // label1
@@ -43,7 +43,6 @@ namespace PMV_Mini
             this.btnDimensionModeCalMinus.BorderOverWidth = 0F;
             this.btnDimensionModeCalMinus.BorderRadius = 50;
             this.btnDimensionModeCalMinus.BorderWidth = 1.75F;
-            this.btnDimensionModeCalMinus.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnDimensionModeCalMinus.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Silver;
             this.btnDimensionModeCalMinus.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDimensionModeCalMinus.ForeColor = System.Drawing.Color.White;
@@ -67,7 +66,6 @@ namespace PMV_Mini
             this.btnDimensionModeCalPlus.BorderOverWidth = 0F;
             this.btnDimensionModeCalPlus.BorderRadius = 50;
             this.btnDimensionModeCalPlus.BorderWidth = 1.75F;
-            this.btnDimensionModeCalPlus.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnDimensionModeCalPlus.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Silver;
             this.btnDimensionModeCalPlus.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDimensionModeCalPlus.ForeColor = System.Drawing.Color.White;
@@ -157,9 +155,9 @@ namespace PMV_Mini
         }
 
         private System.Windows.Forms.Label label1;
-        private BrbVideoManager.Controls.RoundedButton btnDimensionModeCalAccept;
-        private BrbVideoManager.Controls.RoundedButton btnDimensionModeCallCancel;
-        private BrbVideoManager.Controls.RoundedButton btnDimensionModeCalPlus;
-        private BrbVideoManager.Controls.RoundedButton btnDimensionModeCalMinus;
+        private LanririxVideoManager.Controls.RoundedButton btnDimensionModeCalAccept;
+        private LanririxVideoManager.Controls.RoundedButton btnDimensionModeCallCancel;
+        private LanririxVideoManager.Controls.RoundedButton btnDimensionModeCalPlus;
+        private LanririxVideoManager.Controls.RoundedButton btnDimensionModeCalMinus;
     }
 }
