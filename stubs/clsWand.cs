@@ -13,7 +13,7 @@ namespace PMV_Mini
     {
         public const string WAND_FILE_VARIABLE = "PMV_WAND";
 
-        // Reading of the last poll; 0 when it found no sample.
+        // Reading of the last poll that found the file.
         public double dblResistance;
 
         // +++++++++++++++++++++++++++++++++++++++
