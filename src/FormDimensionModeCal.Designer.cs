@@ -89,7 +89,7 @@ namespace PMV_Mini
             this.btnDimensionModeCallCancel.BorderOverWidth = 0F;
             this.btnDimensionModeCallCancel.BorderRadius = 50;
             this.btnDimensionModeCallCancel.BorderWidth = 1.75F;
-            this.btnDimensionModeCallCancel.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnDimensionModeCallCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnDimensionModeCallCancel.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Silver;
             this.btnDimensionModeCallCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDimensionModeCallCancel.ForeColor = System.Drawing.Color.White;
@@ -125,6 +125,7 @@ namespace PMV_Mini
             this.btnDimensionModeCalAccept.Text = "Accept";
             this.btnDimensionModeCalAccept.UseVisualStyleBackColor = false;
             this.btnDimensionModeCalAccept.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnDimensionModeCalAccept_MouseDown);
+            this.btnDimensionModeCalAccept.Click += new System.EventHandler(this.btnDimensionModeCalAccept_Click);
             // 
             // FormDimensionModeCal
             // 

@@ -136,6 +136,13 @@ namespace PMV_Mini
                 this.Close();
             }
         }
+        // ++++++++++++++++++++++++++++++++++++++++++
+        private void btnDimensionModeCalAccept_Click(object sender, EventArgs e)
+        {
+            // Space or Enter on the focused button raises Click alone, and its DialogResult closes
+            // the dialog with OK, so the side length is stored here too.
+            dblActualPixelsPerMM = intCalStdDiameterInPixels / CAL_STD_DIAMETER;
+        }
         // +++++++++++++++++++++++++++++++++++++++++
         private void btnDimensionModeCalCancel_MouseDown(object sender, MouseEventArgs e)
         {

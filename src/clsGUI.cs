@@ -159,7 +159,10 @@ namespace PMV_Mini
             //
             if (parent.WandSampleInPlace())
             {
-                bmpSample = new Bitmap(Resources.Verifier_symbol_24_bit_150_dpi);
+                using (Bitmap bmpResource = Resources.Verifier_symbol_24_bit_150_dpi)
+                {
+                    bmpSample = new Bitmap(bmpResource);
+                }
                 // The symbol sits 5 pixels left of the bar and is centred on y offset 37, about
                 // half the 75-pixel bar height.
                 g.DrawImage(bmpSample, intBargraphXStart - (bmpSample.Width) - 5, intBargraphYStart + (37 - (bmpSample.Height / 2)));
@@ -167,10 +170,14 @@ namespace PMV_Mini
             }
             else
             {
-                bmpSample = new Bitmap(Resources.Verifier_thrumode_50_pixel);
+                using (Bitmap bmpResource = Resources.Verifier_thrumode_50_pixel)
+                {
+                    bmpSample = new Bitmap(bmpResource);
+                }
                 g.DrawImage(bmpSample, intBargraphXStart - (bmpSample.Width) - 5, intBargraphYStart + (37 - (bmpSample.Height / 2)));
                 parent.UpdateDisplayUnits();
             }
+            bmpSample.Dispose();
             
             // reset variables before drawing
             intLastIndicatorXPosition = -1;
@@ -266,7 +273,10 @@ namespace PMV_Mini
                         Pnt[1].Y = intYStart + INDICATOR_HEIGHT;
                         Pnt[2].X = intXStart + 10;
                         Pnt[2].Y = intYStart + INDICATOR_HEIGHT;
-                        g.FillPolygon(new SolidBrush(intColor), Pnt);
+                        using (SolidBrush brush = new SolidBrush(intColor))
+                        {
+                            g.FillPolygon(brush, Pnt);
+                        }
                         break;
 
                     // The tip is at the left end, vertically centred, with the body extending 20
@@ -278,7 +288,10 @@ namespace PMV_Mini
                         Pnt[1].Y = intYStart;
                         Pnt[2].X = intXStart + INDICATOR_WIDTH;
                         Pnt[2].Y = intYStart + INDICATOR_HEIGHT;
-                        g.FillPolygon(new SolidBrush(intColor), Pnt);
+                        using (SolidBrush brush = new SolidBrush(intColor))
+                        {
+                            g.FillPolygon(brush, Pnt);
+                        }
                         break;
 
                     // Mirror of the left arrow, with the body to the left of the tip; this arrow
@@ -290,7 +303,10 @@ namespace PMV_Mini
                         Pnt[1].Y = intYStart;
                         Pnt[2].X = intXStart - INDICATOR_WIDTH;
                         Pnt[2].Y = intYStart + INDICATOR_HEIGHT;
-                        g.FillPolygon(new SolidBrush(intColor), Pnt);
+                        using (SolidBrush brush = new SolidBrush(intColor))
+                        {
+                            g.FillPolygon(brush, Pnt);
+                        }
                         break;
                 }
             }

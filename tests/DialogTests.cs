@@ -112,6 +112,11 @@ namespace PMV_Mini.Tests
             Ui.Call(frmCal, "OnKeyPress", new KeyPressEventArgs('-'));
             Ui.Press(frmCal, "btnDimensionModeCalAccept");
             Assert.Equal(100 / 38.0, frmCal.dblActualPixelsPerMM);
+
+            // Space or Enter on the focused button raises its Click alone.
+            Ui.Call(frmCal, "OnKeyPress", new KeyPressEventArgs('+'));
+            Ui.Call(Ui.Get<Button>(frmCal, "btnDimensionModeCalAccept"), "OnClick", System.EventArgs.Empty);
+            Assert.Equal(101 / 38.0, frmCal.dblActualPixelsPerMM);
         }
 
         [Fact]
@@ -124,6 +129,10 @@ namespace PMV_Mini.Tests
 
             Assert.Equal(DialogResult.Cancel, frmCal.DialogResult);
             Assert.Equal(4.0, frmCal.dblActualPixelsPerMM);
+
+            frmCal = new FormDimensionModeCal(4.0);
+            Ui.Call(Ui.Get<Button>(frmCal, "btnDimensionModeCallCancel"), "OnClick", System.EventArgs.Empty);
+            Assert.Equal(DialogResult.Cancel, frmCal.DialogResult);
         }
 
         [Fact]
