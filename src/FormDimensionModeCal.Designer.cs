@@ -18,7 +18,7 @@ namespace PMV_Mini
             this.label1 = new System.Windows.Forms.Label();
             this.btnDimensionModeCalMinus = new LanririxVideoManager.Controls.RoundedButton();
             this.btnDimensionModeCalPlus = new LanririxVideoManager.Controls.RoundedButton();
-            this.btnDimensionModeCallCancel = new LanririxVideoManager.Controls.RoundedButton();
+            this.btnDimensionModeCalCancel = new LanririxVideoManager.Controls.RoundedButton();
             this.btnDimensionModeCalAccept = new LanririxVideoManager.Controls.RoundedButton();
             this.SuspendLayout();
             // 
@@ -78,29 +78,29 @@ namespace PMV_Mini
             this.btnDimensionModeCalPlus.UseVisualStyleBackColor = false;
             this.btnDimensionModeCalPlus.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnDimensionModeCalPlus_MouseDown);
             // 
-            // btnDimensionModeCallCancel
+            // btnDimensionModeCalCancel
             // 
-            this.btnDimensionModeCallCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.btnDimensionModeCallCancel.BackColor = System.Drawing.Color.DimGray;
-            this.btnDimensionModeCallCancel.BorderColor = System.Drawing.Color.DimGray;
-            this.btnDimensionModeCallCancel.BorderDownColor = System.Drawing.Color.Empty;
-            this.btnDimensionModeCallCancel.BorderDownWidth = 0F;
-            this.btnDimensionModeCallCancel.BorderOverColor = System.Drawing.Color.Empty;
-            this.btnDimensionModeCallCancel.BorderOverWidth = 0F;
-            this.btnDimensionModeCallCancel.BorderRadius = 50;
-            this.btnDimensionModeCallCancel.BorderWidth = 1.75F;
-            this.btnDimensionModeCallCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnDimensionModeCallCancel.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Silver;
-            this.btnDimensionModeCallCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnDimensionModeCallCancel.ForeColor = System.Drawing.Color.White;
-            this.btnDimensionModeCallCancel.IsMouseDown = false;
-            this.btnDimensionModeCallCancel.Location = new System.Drawing.Point(414, 507);
-            this.btnDimensionModeCallCancel.Name = "btnDimensionModeCallCancel";
-            this.btnDimensionModeCallCancel.Size = new System.Drawing.Size(200, 40);
-            this.btnDimensionModeCallCancel.TabIndex = 41;
-            this.btnDimensionModeCallCancel.Text = "Cancel";
-            this.btnDimensionModeCallCancel.UseVisualStyleBackColor = false;
-            this.btnDimensionModeCallCancel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnDimensionModeCalCancel_MouseDown);
+            this.btnDimensionModeCalCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.btnDimensionModeCalCancel.BackColor = System.Drawing.Color.DimGray;
+            this.btnDimensionModeCalCancel.BorderColor = System.Drawing.Color.DimGray;
+            this.btnDimensionModeCalCancel.BorderDownColor = System.Drawing.Color.Empty;
+            this.btnDimensionModeCalCancel.BorderDownWidth = 0F;
+            this.btnDimensionModeCalCancel.BorderOverColor = System.Drawing.Color.Empty;
+            this.btnDimensionModeCalCancel.BorderOverWidth = 0F;
+            this.btnDimensionModeCalCancel.BorderRadius = 50;
+            this.btnDimensionModeCalCancel.BorderWidth = 1.75F;
+            this.btnDimensionModeCalCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnDimensionModeCalCancel.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Silver;
+            this.btnDimensionModeCalCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDimensionModeCalCancel.ForeColor = System.Drawing.Color.White;
+            this.btnDimensionModeCalCancel.IsMouseDown = false;
+            this.btnDimensionModeCalCancel.Location = new System.Drawing.Point(414, 507);
+            this.btnDimensionModeCalCancel.Name = "btnDimensionModeCalCancel";
+            this.btnDimensionModeCalCancel.Size = new System.Drawing.Size(200, 40);
+            this.btnDimensionModeCalCancel.TabIndex = 41;
+            this.btnDimensionModeCalCancel.Text = "Cancel";
+            this.btnDimensionModeCalCancel.UseVisualStyleBackColor = false;
+            this.btnDimensionModeCalCancel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnDimensionModeCalCancel_MouseDown);
             // 
             // btnDimensionModeCalAccept
             // 
@@ -136,7 +136,7 @@ namespace PMV_Mini
             this.ControlBox = false;
             this.Controls.Add(this.btnDimensionModeCalMinus);
             this.Controls.Add(this.btnDimensionModeCalPlus);
-            this.Controls.Add(this.btnDimensionModeCallCancel);
+            this.Controls.Add(this.btnDimensionModeCalCancel);
             this.Controls.Add(this.btnDimensionModeCalAccept);
             this.Controls.Add(this.label1);
             this.DoubleBuffered = true;
@@ -157,7 +157,7 @@ namespace PMV_Mini
 
         private System.Windows.Forms.Label label1;
         private LanririxVideoManager.Controls.RoundedButton btnDimensionModeCalAccept;
-        private LanririxVideoManager.Controls.RoundedButton btnDimensionModeCallCancel;
+        private LanririxVideoManager.Controls.RoundedButton btnDimensionModeCalCancel;
         private LanririxVideoManager.Controls.RoundedButton btnDimensionModeCalPlus;
         private LanririxVideoManager.Controls.RoundedButton btnDimensionModeCalMinus;
     }

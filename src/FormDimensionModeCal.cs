@@ -146,7 +146,7 @@ namespace PMV_Mini
         // +++++++++++++++++++++++++++++++++++++++++
         private void btnDimensionModeCalCancel_MouseDown(object sender, MouseEventArgs e)
         {
-            if (!btnDimensionModeCallCancel.IsMouseDown)
+            if (!btnDimensionModeCalCancel.IsMouseDown)
             {
                 // Cancel leaves dblActualPixelsPerMM at the value passed in.
                 base.DialogResult = DialogResult.Cancel;

@@ -125,13 +125,13 @@ namespace PMV_Mini.Tests
             FormDimensionModeCal frmCal = new FormDimensionModeCal(4.0);
             Ui.Call(frmCal, "FormDimensionModeCal_Load", frmCal, System.EventArgs.Empty);
             Ui.Press(frmCal, "btnDimensionModeCalPlus");
-            Ui.Press(frmCal, "btnDimensionModeCallCancel");
+            Ui.Press(frmCal, "btnDimensionModeCalCancel");
 
             Assert.Equal(DialogResult.Cancel, frmCal.DialogResult);
             Assert.Equal(4.0, frmCal.dblActualPixelsPerMM);
 
             frmCal = new FormDimensionModeCal(4.0);
-            Ui.Call(Ui.Get<Button>(frmCal, "btnDimensionModeCallCancel"), "OnClick", System.EventArgs.Empty);
+            Ui.Call(Ui.Get<Button>(frmCal, "btnDimensionModeCalCancel"), "OnClick", System.EventArgs.Empty);
             Assert.Equal(DialogResult.Cancel, frmCal.DialogResult);
         }
 
