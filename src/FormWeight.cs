@@ -6,7 +6,7 @@ namespace PMV_Mini
 {
     public partial class FormWeight : Form
     {
-        private const int MAX_WEIGTH_INPUT_CHARS = 13;
+        private const int MAX_WEIGHT_INPUT_CHARS = 13;
         private bool blnFractionalValueEntered;
         public bool blnMetricWeightUnits;
         public bool blnPMWeightEntered;
@@ -82,10 +82,10 @@ namespace PMV_Mini
 
         private void ProcessDecimalKey()
         {
-            if (txtWeightInput.Text.Length >= MAX_WEIGTH_INPUT_CHARS) return;
+            if (txtWeightInput.Text.Length >= MAX_WEIGHT_INPUT_CHARS) return;
             if (blnFractionalValueEntered)
             {
-                txtWeightInput.Text = "0" + ".";
+                txtWeightInput.Text = "0.";
                 blnFractionalValueEntered = false;
             }
             else if (!txtWeightInput.Text.Contains("."))
@@ -94,7 +94,7 @@ namespace PMV_Mini
 
         private void ProcessNumericKey(string strKey)
         {
-            if (txtWeightInput.Text.Length >= MAX_WEIGTH_INPUT_CHARS) return;
+            if (txtWeightInput.Text.Length >= MAX_WEIGHT_INPUT_CHARS) return;
             if (blnFractionalValueEntered)
             {
                 txtWeightInput.Text = strKey;
@@ -207,7 +207,6 @@ namespace PMV_Mini
 
         private void FormWeight_KeyPress(object sender, KeyPressEventArgs e)
         {
-            var strKey = string.Empty;
             switch (e.KeyChar)
             {
                 case '0':
@@ -220,8 +219,7 @@ namespace PMV_Mini
                 case '7':
                 case '8':
                 case '9':
-                    strKey += e.KeyChar.ToString();
-                    ProcessNumericKey(strKey);
+                    ProcessNumericKey(e.KeyChar.ToString());
                     break;
                 case '.':
                     ProcessDecimalKey();
