@@ -35,28 +35,28 @@ namespace PMV_Mini
             btnOther.BackColor = Color.DimGray;
             btnOther.BorderColor = Color.DimGray;
 
-            // Highlight current metal catergory.
+            // Highlight current metal category.
             switch (intMetalCategory)
             {
-                case 0:
+                case (int)clsDatabase.METAL_CATEGORY.Gold:
                     btnGold.BackColor = Color.Blue;
                     btnGold.BorderColor = Color.Blue;
 
                     break;
 
-                case 1:
+                case (int)clsDatabase.METAL_CATEGORY.Silver:
                     btnSilver.BackColor = Color.Blue;
                     btnSilver.BorderColor = Color.Blue;
 
                     break;
 
-                case 3:
+                case (int)clsDatabase.METAL_CATEGORY.Coins:
                     btnCoins.BackColor = Color.Blue;
                     btnCoins.BorderColor = Color.Blue;
 
                     break;
 
-                case 2:
+                case (int)clsDatabase.METAL_CATEGORY.Other:
                     btnOther.BackColor = Color.Blue;
                     btnOther.BorderColor = Color.Blue;
 
@@ -97,7 +97,7 @@ namespace PMV_Mini
         {
             if (!btnGold.IsMouseDown)
             {
-                BuildMetalSelectMenu(0); // Category.Gold
+                BuildMetalSelectMenu((int)clsDatabase.METAL_CATEGORY.Gold);
             }
         }
 
@@ -105,7 +105,7 @@ namespace PMV_Mini
         {
             if (!btnSilver.IsMouseDown)
             {
-                BuildMetalSelectMenu(1); // Category.Silver
+                BuildMetalSelectMenu((int)clsDatabase.METAL_CATEGORY.Silver);
             }
         }
 
@@ -113,7 +113,7 @@ namespace PMV_Mini
         {
             if (!btnCoins.IsMouseDown)
             {
-                BuildMetalSelectMenu(3); // Category.Coins
+                BuildMetalSelectMenu((int)clsDatabase.METAL_CATEGORY.Coins);
             }
         }
 
@@ -121,7 +121,7 @@ namespace PMV_Mini
         {
             if (!btnOther.IsMouseDown)
             {
-                BuildMetalSelectMenu(2); // Category.Other
+                BuildMetalSelectMenu((int)clsDatabase.METAL_CATEGORY.Other);
             }
         }
 
