@@ -63,9 +63,9 @@ namespace PMV_Mini
             {
                 // use the system resolution
                 Graphics g = this.CreateGraphics();
-                double dblMMsPerInch = g.DpiX;
-                dblMMsPerInch /= 25.4;
-                intCalStdDiameterInPixels = (int)Math.Round(dblMMsPerInch * CAL_STD_DIAMETER);
+                double dblPixelsPerMM = g.DpiX;
+                dblPixelsPerMM /= 25.4;
+                intCalStdDiameterInPixels = (int)Math.Round(dblPixelsPerMM * CAL_STD_DIAMETER);
 
                 g.Dispose();
             }

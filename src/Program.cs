@@ -11,9 +11,9 @@ namespace PMV_Mini
 		[STAThread]
 		private static void Main(string[] args)
 		{
-			bool flag;
-			Mutex mutex = new Mutex(true, "PMV Mini Program", out flag);
-			if (!flag)
+			bool blnCreatedNew;
+			Mutex mutex = new Mutex(true, "PMV Mini Program", out blnCreatedNew);
+			if (!blnCreatedNew)
 			{
 				MessageBox.Show("Another instance of the PMV Mini program is already running.");
 				return;

@@ -35,7 +35,7 @@ namespace PMV_Mini
             public double dblResYellowRight;
         }
 
-        // bar graph resistnace indicator sizes
+        // bar graph resistance indicator sizes
         private const int INDICATOR_HEIGHT = 20;
         private const int INDICATOR_WIDTH = 20;
 
@@ -253,7 +253,7 @@ namespace PMV_Mini
             }
         }
         // +++++++++++++++++++++++++++++++++++++++++++++++++
-        private void DrawIndicator(Graphics g, BARGRAPH_INDICATORS intIndicator, int intXStart, int intYStart, Color intColor)
+        private void DrawIndicator(Graphics g, BARGRAPH_INDICATORS intIndicator, int intXStart, int intYStart, Color clrColor)
         {
             Point[] Pnt = new Point[3];
             
@@ -273,7 +273,7 @@ namespace PMV_Mini
                         Pnt[1].Y = intYStart + INDICATOR_HEIGHT;
                         Pnt[2].X = intXStart + 10;
                         Pnt[2].Y = intYStart + INDICATOR_HEIGHT;
-                        using (SolidBrush brush = new SolidBrush(intColor))
+                        using (SolidBrush brush = new SolidBrush(clrColor))
                         {
                             g.FillPolygon(brush, Pnt);
                         }
@@ -288,7 +288,7 @@ namespace PMV_Mini
                         Pnt[1].Y = intYStart;
                         Pnt[2].X = intXStart + INDICATOR_WIDTH;
                         Pnt[2].Y = intYStart + INDICATOR_HEIGHT;
-                        using (SolidBrush brush = new SolidBrush(intColor))
+                        using (SolidBrush brush = new SolidBrush(clrColor))
                         {
                             g.FillPolygon(brush, Pnt);
                         }
@@ -303,7 +303,7 @@ namespace PMV_Mini
                         Pnt[1].Y = intYStart;
                         Pnt[2].X = intXStart - INDICATOR_WIDTH;
                         Pnt[2].Y = intYStart + INDICATOR_HEIGHT;
-                        using (SolidBrush brush = new SolidBrush(intColor))
+                        using (SolidBrush brush = new SolidBrush(clrColor))
                         {
                             g.FillPolygon(brush, Pnt);
                         }
@@ -317,7 +317,7 @@ namespace PMV_Mini
             int intIndicatorPosition;
 
             bool blnRedraw = false;
-            Color intIndicatorColor;
+            Color clrIndicatorColor;
 
             // if resistance has changed, then redraw
             double dblResistance = parent.GetResistanceValue();
@@ -341,7 +341,7 @@ namespace PMV_Mini
                 intIndicatorPosition = (int)(((BARGRAPH_GREEN_LENGTH) * (dblResistance - barGraphValues.dblResGreenLeft)) / 
                     (barGraphValues.dblResGreenRight - barGraphValues.dblResGreenLeft)+0.5);
 
-                // outside red zone sets = left or right most indictor
+                // outside red zone sets = left or right most indicator
                 if (intIndicatorPosition < BARGRAPH_RED_PIXEL_LEFT)
                 {
                     // The position is 80*(R - greenLeft)/greenSpan + 0.5, truncated. With green 10
@@ -349,26 +349,26 @@ namespace PMV_Mini
                     // -159.5, so -159, which is below -135, so the arrow is pinned at the left end
                     // and turned to point left.
                     intIndicatorType = BARGRAPH_INDICATORS.LEFT_ARROW;
-                    intIndicatorColor = Color.Blue;
+                    clrIndicatorColor = Color.Blue;
                     intIndicatorPosition = BARGRAPH_RED_PIXEL_LEFT;
                 }
                 else if (intIndicatorPosition > BARGRAPH_RED_PIXEL_RIGHT)
                 {
                     intIndicatorType = BARGRAPH_INDICATORS.RIGHT_ARROW;
-                    intIndicatorColor = Color.Blue;
+                    clrIndicatorColor = Color.Blue;
                     intIndicatorPosition = BARGRAPH_RED_PIXEL_RIGHT;
                 }
                 else
                 {
                     intIndicatorType = BARGRAPH_INDICATORS.UP_ARROW;
-                    intIndicatorColor = Color.Blue;
+                    clrIndicatorColor = Color.Blue;
                 }
 
                 // calculate the indicator x position
                 intIndicatorPosition += intBargraphXStart + BARGRAPH_X_OFFSET;
 
                 // draw the new bar graph indicator
-                DrawIndicator(g, intIndicatorType, intIndicatorPosition, intBargraphYIndicatorStart, intIndicatorColor);
+                DrawIndicator(g, intIndicatorType, intIndicatorPosition, intBargraphYIndicatorStart, clrIndicatorColor);
 
                 // Stored in screen coordinates, so the next erase lands on the same spot.
                 intLastIndicatorXPosition = intIndicatorPosition;
